@@ -7,6 +7,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data.Sql;
 using System.Data.SqlClient;
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 
 namespace ScriptManager2
@@ -19,6 +20,18 @@ namespace ScriptManager2
         {
             GENERIC,
             DECOMPRESSION,
+            COPY_FILE,
+            DELETE_FILE,
+        }
+
+        public enum UILanguages
+        {
+            SYSTEM,
+            ENGLISH,
+            FRENCH,
+            GERMAN,
+            ITALIAN,
+            SPANISH,
         }
 
         /// <summary>
@@ -125,6 +138,9 @@ namespace ScriptManager2
             using (MemoryStream MemStream = new MemoryStream()) 
             { 
                 BinaryFormatter BinFormatter = new BinaryFormatter(); // Ici on construit la forme binaire à partir de l'objet passé en paramêtre 
+                SurrogateSelector TreeNodeSelector = new SurrogateSelector();
+                TreeNodeSelector.AddSurrogate(typeof(TreeNode), new StreamingContext(StreamingContextStates.All), new ClassTreeNodeSurrogate());
+                BinFormatter.SurrogateSelector = TreeNodeSelector;
                 BinFormatter.Serialize(MemStream, ObjectToSerialize); 
                 byte[] Buffer = MemStream.ToArray(); 
                 SerializationString = Convert.ToBase64String(Buffer); 
@@ -217,7 +233,7 @@ namespace ScriptManager2
                     {
                         if (((HeaderDeviceLibClass)anObject).DeviceRef == DeviceRef &&
                             ((HeaderDeviceLibClass)anObject).DeviceRev == DeviceRev &&
-                            OpenXMLDeviceLib(((HeaderDeviceLibClass)anObject).FilePath) == LibError.OK)
+                            OpenXMLDeviceLib(((HeaderDeviceLibClass)anObject).FilePath) == OpenFileError.NO_ERROR)
                         {
                             Result = true;
                         }                        

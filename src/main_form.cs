@@ -225,15 +225,15 @@ namespace ScriptManager2
                     }
                     else
                     {
-                        if (CurrentDirectoryInfo.FullName.Length == 3)
+                        if (CurrentDirectoryInfo.Parent == null)
                         {
-                            VerifAndCreateAndListDir(LocalListView.SelectedItems[LocalListView.SelectedItems.Count - 1].Text[0] + ":" + PathSeparatorStr);
+                            VerifAndCreateAndListDir((string)LocalListView.SelectedItems[LocalListView.SelectedItems.Count - 1].Tag);
                         }
                     }
                 }
                 else
                 {
-                    VerifAndCreateAndListDir(LocalListView.SelectedItems[LocalListView.SelectedItems.Count - 1].Text[0] + ":" + PathSeparatorStr);
+                    VerifAndCreateAndListDir((string)LocalListView.SelectedItems[LocalListView.SelectedItems.Count - 1].Tag);
                 }
             }
             AffectStateOfInterface();
@@ -283,6 +283,7 @@ namespace ScriptManager2
             foreach (DriveInfo drive in DrivesArray)
             {
                 item = new ListViewItem(drive.Name[0] + ":", 2);
+                item.Tag = drive.Name;
                 if (drive.IsReady == true)
                 {
                     if (drive.VolumeLabel.ToString() != "")

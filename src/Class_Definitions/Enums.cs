@@ -36,5 +36,29 @@ namespace ScriptManager2
 		FTP,
 		ISO
 	}
+
+	public enum TypeTreeViewProgressStatus
+	{
+		START,
+		PROGRESS_BAR,
+		PROGRESS_INFO,
+		UPDATE_MAXVALUE,
+		STOP
+	}
+
+	public enum TypeOfPathValidityError
+	{
+		NO_ERROR,
+		ERROR_INVALID_CHAR,
+		ERROR_PATH_EMPTY,
+		ERROR_PATH_TO_LONG,
+		ERROR_INVALID_STRING
+	}
+
+	public enum ErrorCode
+	{
+		No_Error,
+		No_Licence_File
+	}
 	#endregion ENUMS
 }

@@ -661,10 +661,9 @@ namespace ScriptManager2
 
 			if (ImageDiskDialog01.radioButton2.Checked && ImageDiskDialog01.DriveListView.SelectedItems.Count > 0)
 			{
-				char driveLetter = ImageDiskDialog01.DriveListView.SelectedItems[0].Text[0];
-				rootPath = driveLetter + ":" + PathSeparatorStr;
+				rootPath = (string)ImageDiskDialog01.DriveListView.SelectedItems[0].Tag;
 				PopulatePlayerTreeView(rootPath);
-				GetDriveSizeInfos(driveLetter, ref aDiskSize);
+				GetDriveSizeInfos(rootPath, ref aDiskSize);
 			}
 
 			FreeHistoriqueData();
@@ -675,12 +674,12 @@ namespace ScriptManager2
 			}
 		}
 
-		private void GetDriveSizeInfos(char aDriveLetter, ref long aDiskSize)
+		private void GetDriveSizeInfos(string aDriveRoot, ref long aDiskSize)
 		{
 			aDiskSize = -1L;
 			foreach (DriveInfo drive in DriveInfo.GetDrives())
 			{
-				if (drive.Name[0] == aDriveLetter && drive.IsReady)
+				if (drive.Name == aDriveRoot && drive.IsReady)
 					aDiskSize = drive.TotalSize;
 			}
 		}

@@ -488,9 +488,9 @@ namespace ScriptManager2
             systemToolStripMenuItem.Text = TextStrings.StringMainMenuOptions04;
             englishToolStripMenuItem.Text = TextStrings.StringMainMenuOptions05;
             frenchToolStripMenuItem.Text = TextStrings.StringMainMenuOptions06;
-            germanToolStripMenuItem.Text = TextStrings.StringMainMenuOptions03;
-            spanishToolStripMenuItem.Text = TextStrings.StringMainMenuOptions04;
-            italianToolStripMenuItem.Text = TextStrings.StringMainMenuOptions05;
+            germanToolStripMenuItem.Text = TextStrings.StringMainMenuOptions07;
+            spanishToolStripMenuItem.Text = TextStrings.StringMainMenuOptions08;
+            italianToolStripMenuItem.Text = TextStrings.StringMainMenuOptions09;
 
             helpToolStripMenuItem1.Text = TextStrings.StringMainMenuHelp01;
             aboutIDALToolStripMenuItem.Text = TextStrings.StringMainMenuHelp02 + AssemblyProduct;
