@@ -261,7 +261,7 @@ namespace ScriptManager2
             {
                 if (CurrentDirectoryInfo.Parent != null)
                 {
-                    VerifAndCreateAndListDir(CurrentDirectoryInfo.Parent.FullName + PathSeparatorStr);
+                    VerifAndCreateAndListDir(CurrentDirectoryInfo.Parent.FullName.TrimEnd(Path.DirectorySeparatorChar) + PathSeparatorStr);
                 }
                 else
                 {

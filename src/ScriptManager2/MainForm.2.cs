@@ -391,7 +391,7 @@ namespace ScriptManager2
 
 			string fullPath = PlayerTreeView.SelectedNode.FullPath;
 			TreeNode selectedNode = PlayerTreeView.SelectedNode;
-			PlayerTreeView.Nodes.Remove(selectedNode);
+			selectedNode.Remove();
 			AddHisto(ActionType.DELETE, SetOneSlash(fullPath), "", "");
 			BuildHistoListing();
 			AffectStateOfInterface();

@@ -736,6 +736,7 @@ namespace ScriptManager2
             this.toolStripLabelDate});
             this.toolStrip3.Dock = System.Windows.Forms.DockStyle.Fill;
             this.toolStrip3.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
+            this.toolStrip3.LayoutStyle = System.Windows.Forms.ToolStripLayoutStyle.Flow;
             this.toolStrip3.Name = "toolStrip3";
             this.toolStrip3.TabIndex = 0;
             // 

@@ -618,7 +618,6 @@ namespace ScriptManager2
                     //If the item is a file
                     if (LocalListView.SelectedItems[LocalListView.SelectedItems.Count - 1].SubItems[2].Text == TextStrings.StringExplorerTool07)
                     {
-                        listView1_CopyItemInClipBoard(LocalListView.SelectedItems[LocalListView.SelectedItems.Count - 1]);
                         DropOnPlayerView(PlayerTreeView.SelectedNode);
                     }
                     else
@@ -632,13 +631,11 @@ namespace ScriptManager2
                             }
                             else
                             {
-                                listView1_CopyItemInClipBoard(LocalListView.SelectedItems[LocalListView.SelectedItems.Count - 1]);
                                 DropOnPlayerView(PlayerTreeView.SelectedNode);
                             }
                         }
                         else
                         {
-                            listView1_CopyItemInClipBoard(LocalListView.SelectedItems[LocalListView.SelectedItems.Count - 1]);
                             DropOnPlayerView(PlayerTreeView.SelectedNode);
                         }
                     }
