@@ -70,7 +70,6 @@ namespace ScriptManager2
             this.CancelButton.Size = new System.Drawing.Size(75, 23);
             this.CancelButton.TabIndex = 5;
             this.CancelButton.UseVisualStyleBackColor = true;
-            this.CancelButton.Click += new System.EventHandler(this.CancelButton_Click);
             // 
             // ProgessProcessBox
             // 
@@ -88,6 +87,7 @@ namespace ScriptManager2
             this.Name = "ProgessProcessBox";
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.ProgessProcessBox_FormClosing);
             this.ResumeLayout(false);
             this.PerformLayout();
 

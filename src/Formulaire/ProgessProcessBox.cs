@@ -13,13 +13,13 @@ namespace ScriptManager2
             InitializeComponent();
         }
 
-        private void CancelButton_Click(object sender, EventArgs e)
+        private void ProgessProcessBox_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // While the process runs, Cancel asks it to stop and the box shows how it ended
+            // While the process runs, Cancel asks it to stop and the box stays to show how it ended
             if (MyProcess != null && MyProcess.IsBusy)
             {
                 MyProcess.CancelAsync();
-                DialogResult = DialogResult.None;
+                e.Cancel = true;
             }
         }
     }

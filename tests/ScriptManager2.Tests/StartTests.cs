@@ -1,5 +1,5 @@
-using System;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -10,15 +10,18 @@ namespace ScriptManager2.Tests
     public class StartTests
     {
         [Fact]
-        public void MainWindowOpensWithTheProductTitleAndTheDrives()
+        public void MainWindowOpensWithTheProductTitleTheDrivesAndNoProject()
         {
-            Console.WriteLine("EXE " + Application.ExecutablePath + " START " + Application.StartupPath);
-            using (MainForm form = new MainForm())
+            using (MainForm form = TheProgram.Start())
             {
-                form.Show();
-                Application.DoEvents();
-                Assert.StartsWith("Script Manager 2.0", form.Text);
-                Assert.Equal(DriveInfo.GetDrives().Length, Reach.Get<ListView>(form, "LocalListView").Items.Count);
+                Assert.Equal("Script Manager 2.0 - New Project", form.Text);
+                Assert.Equal(new[] { "&File", "&Local", "&Player", "&Options", "&Help" },
+                    Reach.Get<MenuStrip>(form, "menuStrip2").Items.Cast<ToolStripItem>().Select(i => i.Text));
+                ListView drives = Reach.Get<ListView>(form, "LocalListView");
+                Assert.Equal(DriveInfo.GetDrives().Length, drives.Items.Count);
+                Assert.Equal("My Computer", Reach.Get<TextBox>(form, "textBox1").Text);
+                Assert.False(Reach.Get<SplitContainer>(form, "splitContainer1").Panel2.Enabled);
+                Assert.False(Reach.Get<ToolStripMenuItem>(form, "playerToolStripMenuItem").Enabled);
             }
         }
     }

@@ -60,9 +60,10 @@ namespace ScriptManager2.Tests
             get { return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DeviceLib_MediaPlayer.xml"); }
         }
 
-        public static MainForm Start()
+        public static MainForm Start(bool keepSettings = false)
         {
-            File.Delete(ConfigFile);
+            if (!keepSettings)
+                File.Delete(ConfigFile);
             File.Copy(DeviceLibrary, Path.Combine(Application.StartupPath, "DeviceLib_MediaPlayer.xml"), true);
             MainForm form = new MainForm();
             form.Show();
