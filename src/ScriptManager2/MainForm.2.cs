@@ -431,7 +431,7 @@ namespace ScriptManager2
 
 		private void treeView1_MouseDown(object sender, MouseEventArgs e)
 		{
-			if (GetTreeNodeAtMouse(e.X, e.Y) == null)
+			if (PlayerTreeView.GetNodeAt(e.X, e.Y) == null)
 			{
 				PlayerTreeView.SelectedNode = null;
 				AffectStateOfInterface();

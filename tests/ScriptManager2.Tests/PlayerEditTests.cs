@@ -117,6 +117,21 @@ namespace ScriptManager2.Tests
         }
 
         [Fact]
+        public void ClickingANodeKeepsItSelectedAndClickingBesideClearsTheSelection()
+        {
+            using (MainForm form = TheProgram.StartWithProject(Folders.Make("Music\\song.mp3", "readme.txt")))
+            {
+                TreeView tree = Reach.Get<TreeView>(form, "PlayerTreeView");
+                TreeNode readme = Select(form, "readme.txt");
+                Reach.Call(form, "treeView1_MouseDown", tree, new MouseEventArgs(MouseButtons.Left, 1, readme.Bounds.X + 2, readme.Bounds.Y + 2, 0));
+                Assert.Same(readme, tree.SelectedNode);
+                Reach.Call(form, "treeView1_MouseDown", tree, new MouseEventArgs(MouseButtons.Left, 1, 2, tree.ClientSize.Height - 2, 0));
+                Assert.Null(tree.SelectedNode);
+                Assert.False(Reach.Get<ToolStripButton>(form, "toolStripButtonDelete").Enabled);
+            }
+        }
+
+        [Fact]
         public void NameChecksRefuseEachCaseWithTheirMessage()
         {
             using (MainForm form = TheProgram.StartWithProject(Folders.Make("Music\\song.mp3", "Music\\other.mp3")))
