@@ -55,15 +55,9 @@ namespace ScriptManager2.Tests
             string source = Folders.Make("Album\\a.mp3", "Album\\skip.bin", "Album\\Sub\\b.mp3", "new.mp3");
             using (MainForm form = TheProgram.StartWithProject(Folders.Make("Music\\")))
             {
-                Reach.Call(form, "VerifAndCreateAndListDir", source + "\\");
-                ListView list = Reach.Get<ListView>(form, "LocalListView");
-                list.Items.Cast<ListViewItem>().Single(i => i.Text == "Album").Selected = true;
-                Reach.Click(form, "addToPlayerToolStripMenuItem_Click");
-
-                list.SelectedItems.Clear();
-                list.Items.Cast<ListViewItem>().Single(i => i.Text == "new.mp3").Selected = true;
+                TheProgram.AddToPlayer(form, source, "Album");
                 Select(form, "Music");
-                Reach.Click(form, "addToPlayerToolStripMenuItem_Click");
+                TheProgram.AddToPlayer(form, source, "new.mp3");
 
                 Assert.Equal("Music(new.mp3),Album(Sub(b.mp3),a.mp3)", Tree(form));
                 ClassHistoricItem folderCopy = History(form)[1];
@@ -179,9 +173,7 @@ namespace ScriptManager2.Tests
             using (MainForm form = TheProgram.StartWithProject(Folders.Make("Music\\song.mp3", "Music\\Live\\", "readme.txt")))
             {
                 Reach.Get<ClassProject>(form, "MyProject").TotalDiskSize = 10000;
-                Reach.Call(form, "VerifAndCreateAndListDir", source + "\\");
-                Reach.Get<ListView>(form, "LocalListView").Items[1].Selected = true;
-                Reach.Click(form, "addToPlayerToolStripMenuItem_Click");
+                TheProgram.AddToPlayer(form, source, "new.mp3");
 
                 string infos = Dialogs.AnsweringYes(() => Reach.Click(form, "toolStripButton5_Click")).Single();
                 Assert.Equal("+ Total disk size: 10 Ko\r\r+ Free space: 9 Ko\r\r+ Files: 3\r\r+ Folders: 2\r\r+ Update size: 100 Octet(s)", infos);

@@ -39,7 +39,8 @@ namespace ScriptManager2.Tests
                 File.WriteAllText(project, "");
                 Reach.Set(form, "ProjectFilePath", project);
                 Reach.Click(form, "saveProjectToolStripMenuItem_Click");
-                Dialogs.Answering(dialog => DialogResult.No, () => form.Close());
+                myProject.Client = "Changed, not saved";
+                Assert.Equal("The project has changed. Do you want to save it?", Dialogs.Answering(dialog => DialogResult.No, () => form.Close()).Single());
             }
 
             using (MainForm form = TheProgram.Start(keepSettings: true))

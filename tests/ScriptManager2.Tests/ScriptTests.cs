@@ -10,13 +10,6 @@ namespace ScriptManager2.Tests
 {
     public class ScriptTests
     {
-        static void AddToPlayer(MainForm aForm, string aFolder, string aName)
-        {
-            Reach.Call(aForm, "VerifAndCreateAndListDir", aFolder + "\\");
-            Reach.Get<ListView>(aForm, "LocalListView").Items.Cast<ListViewItem>().Single(i => i.Text == aName).Selected = true;
-            Reach.Click(aForm, "addToPlayerToolStripMenuItem_Click");
-        }
-
         static string FromRoot(string aPath)
         {
             return aPath.Substring(Path.GetPathRoot(aPath).Length);
@@ -30,7 +23,7 @@ namespace ScriptManager2.Tests
             {
                 TreeView tree = Reach.Get<TreeView>(form, "PlayerTreeView");
                 Dialogs.AnsweringYes(() => Reach.Click(form, "toolStripButton10_Click"));
-                AddToPlayer(form, source, "new.mp3");
+                TheProgram.AddToPlayer(form, source, "new.mp3");
                 tree.SelectedNode = null;
                 Dialogs.Answering(d => { ((EditItemNameBox)d).textBox1.Text = "Live"; return DialogResult.OK; }, () => Reach.Click(form, "toolStripButton13_Click"));
                 tree.SelectedNode = tree.Nodes[0];
@@ -76,8 +69,8 @@ namespace ScriptManager2.Tests
             string export = Path.Combine(Folders.Make("out\\"), "out");
             using (MainForm form = TheProgram.StartWithProject(null))
             {
-                AddToPlayer(form, source, "new.mp3");
-                AddToPlayer(form, source, "Album");
+                TheProgram.AddToPlayer(form, source, "new.mp3");
+                TheProgram.AddToPlayer(form, source, "Album");
                 Dialogs.Answering(dialog =>
                 {
                     if (dialog is CreateScriptDialog)

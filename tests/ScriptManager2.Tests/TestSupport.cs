@@ -93,6 +93,16 @@ namespace ScriptManager2.Tests
             }, () => Reach.Click(form, "newProjectToolStripMenuItem1_Click"));
             return form;
         }
+
+        /// <summary>
+        /// Local > Add to Player on the item aName of the local folder aFolder
+        /// </summary>
+        public static void AddToPlayer(MainForm aForm, string aFolder, string aName)
+        {
+            Reach.Call(aForm, "VerifAndCreateAndListDir", aFolder + "\\");
+            Reach.Get<ListView>(aForm, "LocalListView").Items.Cast<ListViewItem>().Single(i => i.Text == aName).Selected = true;
+            Reach.Click(aForm, "addToPlayerToolStripMenuItem_Click");
+        }
     }
 
     /// <summary>
