@@ -100,10 +100,11 @@ namespace ScriptManager2.Tests
             using (MainForm form = TheProgram.StartWithProject(null))
             {
                 DateTime created = new DateTime(2020, 5, 17);
+                string shownName = null;
                 Dialogs.Answering(dialog =>
                 {
                     ProjectPropertiesBox box = (ProjectPropertiesBox)dialog;
-                    Assert.Equal("Demo", box.AssemblyProjectName);
+                    shownName = box.AssemblyProjectName;
                     box.AssemblyClient = "ACME";
                     box.AssemblyAuthor = "Ann";
                     box.AssemblyCreationDate = created;
@@ -117,6 +118,7 @@ namespace ScriptManager2.Tests
                 }, () => Reach.Click(form, "propertiesToolStripMenuItem_Click"));
 
                 ClassProject project = Reach.Get<ClassProject>(form, "MyProject");
+                Assert.Equal("Demo", shownName);
                 Assert.Equal(new[] { "ACME", "Ann", "line one\r\nline two" }, new[] { project.Client, project.Author, project.Comments.Replace("\r", "").Replace("\n", "\r\n") });
                 Assert.Equal(created, project.CreationDate.Date);
             }

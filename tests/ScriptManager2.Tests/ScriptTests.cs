@@ -98,12 +98,13 @@ namespace ScriptManager2.Tests
                     new object[] { added.BaseName, added.Parameters.Name, added.Parameters.UseVersion, added.Parameters.Version, added.Parameters.ExportPath });
                 Assert.Equal(ActionType.START, Reach.Get<List<ClassHistoricItem>>(form, "ActionsHistoric").Single().ActionType);
 
+                string[] info = null;
                 Dialogs.Answering(dialog =>
                 {
-                    Assert.Equal("V01.00", Reach.Get<TextBox>(dialog, "textBoxUPDATEVERSION").Text);
-                    Assert.Equal(export, Reach.Get<TextBox>(dialog, "textBoxEXPORTFOLDER").Text);
+                    info = new[] { Reach.Get<TextBox>(dialog, "textBoxUPDATEVERSION").Text, Reach.Get<TextBox>(dialog, "textBoxEXPORTFOLDER").Text };
                     return DialogResult.OK;
                 }, () => Reach.Click(form, "toolStripButtonInfoBase_Click"));
+                Assert.Equal(new[] { "V01.00", export }, info);
             }
         }
 
@@ -114,18 +115,14 @@ namespace ScriptManager2.Tests
             {
                 form.UpdateOptions.Reset = false;
                 form.UpdateOptions.IDMax = form.UpdateOptions.IDMin;
-                bool checkedDialog = false;
+                string[] panels = { "tableLayoutPanelUPDATERESET", "tableLayoutPanelPLAYERID", "tableLayoutPanelUSELICENCE", "tableLayoutPanelENDDATE", "tableLayoutPanelCP" };
+                bool[] shown = null;
                 Dialogs.Answering(dialog =>
                 {
-                    Assert.False(Reach.Get<TableLayoutPanel>(dialog, "tableLayoutPanelUPDATERESET").Visible);
-                    Assert.False(Reach.Get<TableLayoutPanel>(dialog, "tableLayoutPanelPLAYERID").Visible);
-                    Assert.False(Reach.Get<TableLayoutPanel>(dialog, "tableLayoutPanelUSELICENCE").Visible);
-                    Assert.True(Reach.Get<TableLayoutPanel>(dialog, "tableLayoutPanelENDDATE").Visible);
-                    Assert.True(Reach.Get<TableLayoutPanel>(dialog, "tableLayoutPanelCP").Visible);
-                    checkedDialog = true;
+                    shown = panels.Select(p => Reach.Get<TableLayoutPanel>(dialog, p).Visible).ToArray();
                     return DialogResult.Cancel;
                 }, () => Reach.Click(form, "buildScriptToolStripMenuItem_Click"));
-                Assert.True(checkedDialog);
+                Assert.Equal(new[] { false, false, false, true, true }, shown);
             }
         }
 

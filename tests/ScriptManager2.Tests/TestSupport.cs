@@ -114,6 +114,7 @@ namespace ScriptManager2.Tests
         {
             List<string> messages = new List<string>();
             HashSet<Form> answered = new HashSet<Form>();
+            List<Exception> failures = new List<Exception>();
             Timer timer = new Timer();
             timer.Interval = 20;
             timer.Tick += (sender, e) =>
@@ -127,7 +128,17 @@ namespace ScriptManager2.Tests
                         continue;
                     }
                     FieldInfo text = dialog.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                    DialogResult answer = aAnswer(dialog);
+                    DialogResult answer;
+                    try
+                    {
+                        answer = aAnswer(dialog);
+                    }
+                    catch (Exception failure)
+                    {
+                        // Closes the window, the test fails once the action has returned
+                        failures.Add(failure);
+                        answer = DialogResult.Cancel;
+                    }
                     if (answer == DialogResult.None)
                         continue;
                     if (text != null)
@@ -146,6 +157,8 @@ namespace ScriptManager2.Tests
                 timer.Stop();
                 timer.Dispose();
             }
+            if (failures.Count > 0)
+                throw failures[0];
             return messages;
         }
 
