@@ -712,6 +712,8 @@ namespace ScriptManager2
                             ActualiseImagesHistoric(false, "");
                             
                         }
+                        else
+                            AffectStateOfInterface();
 
 
 

@@ -30,6 +30,7 @@ namespace ScriptManager2.Tests
                 Dialogs.Answering(d => { ((EditItemNameBox)d).textBox1.Text = "first.mp3"; return DialogResult.OK; }, () => Reach.Click(form, "toolStripButton11_Click"));
                 tree.SelectedNode = tree.Nodes[1];
                 Reach.Click(form, "toolStripButton1_Click");
+                Reach.Click(form, "undoToolStripMenuItem_Click");
 
                 ClassUpdateParameters parameters = new ClassUpdateParameters();
                 parameters.Name = "Spring";
@@ -55,22 +56,25 @@ namespace ScriptManager2.Tests
                     "Header", "UpDater.name()Spring", "UpDater.date()01/12/26", "UpDater.version()V02.05", "#id7", "CP1", "SN1",
                     "FirmwareDate15/03/2027/5295/7", "Reset1",
                     "Commands", "-<DELALL>-", "-<COPY>- \"\\" + FromRoot(source) + "\\new.mp3\" \"\\\"", "-<MKDIR>- \"\\Live\"",
-                    "-<REN>- \"\\new.mp3\" \"first.mp3\"", "-<DEL>- \"\\Live\"",
+                    "-<REN>- \"\\new.mp3\" \"first.mp3\"",
                     "Comments"
-                }, lines.Take(16));
-                Assert.Equal(new[] { "Script Manager 2.0", "2.0.0.0", "Copyright © IDAL", "IDAL", "MP2000--1.0-----Media Player 2000", "Demo" }, lines.Skip(18).Take(6));
+                }, lines.Take(15));
+                Assert.DoesNotContain("-<DEL>- \"\\Live\"", lines);
+                Assert.Equal(new[] { "Script Manager 2.0", "2.0.0.0", "Copyright © IDAL", "IDAL", "MP2000--1.0-----Media Player 2000", "Demo" }, lines.Skip(17).Take(6));
             }
         }
 
         [Fact]
         public void BuildScriptWritesTheExportFolderCopiesTheFilesAndAddsABase()
         {
-            string source = Folders.Make("new.mp3", "Album\\a.mp3", "Album\\skip.bin");
+            string source = Folders.Make("new.mp3", "undone.mp3", "Album\\a.mp3", "Album\\skip.bin");
             string export = Path.Combine(Folders.Make("out\\"), "out");
             using (MainForm form = TheProgram.StartWithProject(null))
             {
                 TheProgram.AddToPlayer(form, source, "new.mp3");
                 TheProgram.AddToPlayer(form, source, "Album");
+                TheProgram.AddToPlayer(form, source, "undone.mp3");
+                Reach.Click(form, "undoToolStripMenuItem_Click");
                 Dialogs.Answering(dialog =>
                 {
                     if (dialog is CreateScriptDialog)
@@ -79,6 +83,7 @@ namespace ScriptManager2.Tests
                     {
                         Reach.Get<TextBox>(dialog, "textBoxLocalPath").Text = export;
                         ((TargetScriptDialog)dialog).checkBoxCopyFile.Checked = true;
+                        ((TargetScriptDialog)dialog).checkBoxUpdateImage.Checked = false;
                     }
                     if (dialog is ProgessProcessBox)
                         return ((ProgessProcessBox)dialog).CancelButton.DialogResult == DialogResult.OK ? DialogResult.OK : DialogResult.None;
@@ -92,6 +97,10 @@ namespace ScriptManager2.Tests
                 Assert.True(File.Exists(Path.Combine(copied, "new.mp3")));
                 Assert.True(File.Exists(Path.Combine(copied, "Album", "a.mp3")));
                 Assert.False(File.Exists(Path.Combine(copied, "Album", "skip.bin")));
+                Assert.False(File.Exists(Path.Combine(copied, "undone.mp3")));
+
+                Assert.True(Reach.Get<ToolStripButton>(form, "toolStripButtonActualiseHistoric").Enabled);
+                Dialogs.AnsweringYes(() => Reach.Click(form, "toolStripButtonActualiseHistoric_Click"));
 
                 ClassProjectHistoricState added = Reach.Get<ClassProject>(form, "MyProject").ImageHistoric.Last();
                 Assert.Equal(new object[] { "Base : 1", "Update", true, "V01.00", export },

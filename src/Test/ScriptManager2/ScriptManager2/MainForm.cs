@@ -97,7 +97,7 @@ namespace ScriptManager2
                 }
                 //Commads
                 aList.Add(ScriptDictionnary.CommandTitle);
-                foreach (ClassHistoricItem aItem in ActionsHistoric)
+                foreach (ClassHistoricItem aItem in ActionsHistoric.GetRange(0, ActionsHistoricIndex + 1))
                 {
                     string aStr = "";
                     switch (aItem.ActionType)
@@ -175,7 +175,7 @@ namespace ScriptManager2
             {
                 ProgressMaxValue = 0;
                 ProgressActualValue = 0;
-                foreach (ClassHistoricItem aItem in ActionsHistoric)
+                foreach (ClassHistoricItem aItem in ActionsHistoric.GetRange(0, ActionsHistoricIndex + 1))
                 {
                     if (aItem.ActionType == ActionType.COPY)
                     {
@@ -183,7 +183,7 @@ namespace ScriptManager2
                         ProgressMaxValue += CopyFileSourceToDest(aItem.ParameterStr1, aPath, aBGW, aItem.GetListOfFilter);
                     }
                 }
-                foreach (ClassHistoricItem aItem in ActionsHistoric)
+                foreach (ClassHistoricItem aItem in ActionsHistoric.GetRange(0, ActionsHistoricIndex + 1))
                 {
                     if (aBGW.CancellationPending)
                     {
