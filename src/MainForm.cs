@@ -148,7 +148,7 @@ namespace ScriptManager2
             return SerializationString;       
         }
 
-        // Et  la fonction pour une déSérialisation d'un objet quelconque.
+        // Et  la fonction pour une déSérialisation d'un objet du projet (ClassProjectBinder refuse tout autre type).
         // Entrée la chaine de SerializationString et en sortie l'objet que l'on récupère.
         private object DeSerialize(string SerializationString)
         { 
@@ -157,6 +157,7 @@ namespace ScriptManager2
             using (MemoryStream MemStream = new MemoryStream(Buffer)) 
             { 
                 BinaryFormatter BinFormatter = new BinaryFormatter(); 
+                BinFormatter.Binder = new ClassProjectBinder();
                 Deserialize = BinFormatter.Deserialize(MemStream); 
             } 
             return Deserialize;
@@ -324,8 +325,21 @@ namespace ScriptManager2
                                    MyProject.ImageHistoric[MyProject.ImageHistoric.Count - 1].BaseName = streamReader.ReadLine();
 
                                    MyProject.ImageHistoric[MyProject.ImageHistoric.Count - 1].CreationDate = Convert.ToDateTime(streamReader.ReadLine());
-                                   MyProject.ImageHistoric[MyProject.ImageHistoric.Count - 1].Parameters = (ClassUpdateParameters)this.DeSerialize(streamReader.ReadLine());
-                                   MyProject.ImageHistoric[MyProject.ImageHistoric.Count - 1].NodesState = (TreeNode)this.DeSerialize(streamReader.ReadLine());
+                                   try
+                                   {
+                                       MyProject.ImageHistoric[MyProject.ImageHistoric.Count - 1].Parameters = (ClassUpdateParameters)this.DeSerialize(streamReader.ReadLine());
+                                       MyProject.ImageHistoric[MyProject.ImageHistoric.Count - 1].NodesState = (TreeNode)this.DeSerialize(streamReader.ReadLine());
+                                   }
+                                   catch (SerializationException)
+                                   {
+                                       // A line holding another type than a project's: not a project file
+                                       MessageBox.Show(
+                                           TextStrings.StringProjectFileErrorMsg02 + AssemblyProduct + TextStrings.StringProjectFileErrorMsg03,
+                                           AssemblyProduct,
+                                           MessageBoxButtons.OK,
+                                           MessageBoxIcon.Error);
+                                       return false;
+                                   }
 
 
                                    RecursReBuildImageIndex(MyProject.ImageHistoric[MyProject.ImageHistoric.Count - 1].NodesState);

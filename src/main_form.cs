@@ -244,9 +244,17 @@ namespace ScriptManager2
             if (Directory.Exists(aDirString) == true)
             {
                 CurrentDirectoryInfo = new DirectoryInfo(aDirString);
-                ListDirectoryDrive(CurrentDirectoryInfo);
-                textBox1.Text = CurrentDirectoryInfo.FullName;
-                DirExist = true;
+                try
+                {
+                    ListDirectoryDrive(CurrentDirectoryInfo);
+                    textBox1.Text = CurrentDirectoryInfo.FullName;
+                    DirExist = true;
+                }
+                catch (UnauthorizedAccessException)
+                {
+                    // A folder that can't be read: back to the list of its parent
+                    ListParentPath();
+                }
             }
             return DirExist;
         }

@@ -1,5 +1,7 @@
+using System;
 using System.IO;
 using System.Linq;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using Xunit;
 
@@ -40,6 +42,35 @@ namespace ScriptManager2.Tests
                 Assert.Equal(new[] { "..", "a.mp3", "b.mp3", "Sub" }, Names(form));
                 Reach.Call(form, "ColumnClick", null, new ColumnClickEventArgs(0));
                 Assert.Equal(new[] { "Sub", "b.mp3", "a.mp3", ".." }, Names(form));
+            }
+        }
+
+        [DllImport("libc")]
+        static extern int chmod(string aPath, uint aMode);
+
+        [DllImport("libc")]
+        static extern int setfsuid(uint aUid);
+
+        [Fact]
+        public void AFolderThatCantBeReadLeavesTheListOnItsParent()
+        {
+            string root = Folders.Make("a.mp3", "Locked\\inner.mp3");
+            chmod(Path.Combine(root, "Locked"), 0);
+            using (MainForm form = TheProgram.StartWithProject(null))
+            {
+                Reach.Call(form, "VerifAndCreateAndListDir", root + "\\");
+                // Opened with the rights of a user who may not read it (root reads every folder)
+                setfsuid(65534);
+                try
+                {
+                    DoubleClick(form, "Locked");
+                }
+                finally
+                {
+                    setfsuid(0);
+                }
+                Assert.Equal(root + "/", Reach.Get<TextBox>(form, "textBox1").Text);
+                Assert.Equal(new[] { "..", "Locked", "a.mp3" }, Names(form).OrderBy(n => n, StringComparer.Ordinal));
             }
         }
 

@@ -84,6 +84,16 @@ namespace ScriptManager2.Tests
                     Assert.Equal(file.Value, Dialogs.AnsweringYes(() => Reach.Call(form, "OpenGenericProjectFile", path)).Single());
                     Assert.Null(Reach.Get<ClassProject>(form, "MyProject"));
                 }
+
+                // A project file whose image holds another type than a project's is not read
+                TreeNode image = new TreeNode("...");
+                image.Nodes.Add("song.mp3").Tag = new Version(1, 2);
+                string foreign = Path.Combine(folder, "foreign.smp");
+                File.WriteAllLines(foreign, new[] { "SMP21.00" }.Concat(header).Concat(new[] { "MP2000--1.0-----Media Player 2000", "Demo", "", "",
+                    "01/12/2026", "1", "", "", "0", "1", "", "", "", "Start", "01/12/2026",
+                    (string)Reach.Call(form, "Serialize", new ClassUpdateParameters()), (string)Reach.Call(form, "Serialize", image) }));
+                Assert.Equal(files["XXXX1.00"], Dialogs.AnsweringYes(() => Reach.Call(form, "OpenGenericProjectFile", foreign)).Single());
+                Assert.Null(Reach.Get<ClassProject>(form, "MyProject"));
             }
         }
 

@@ -118,6 +118,38 @@ namespace ScriptManager2.Tests
         }
 
         [Fact]
+        public void AFileThatCantBeCopiedEndsTheBuildInErrorAndAddsNoBase()
+        {
+            string source = Folders.Make("new.mp3", "locked.mp3");
+            string export = Path.Combine(Folders.Make("out\\"), "out");
+            using (MainForm form = TheProgram.StartWithProject(null))
+            {
+                TheProgram.AddToPlayer(form, source, "new.mp3");
+                TheProgram.AddToPlayer(form, source, "locked.mp3");
+                string state = null;
+                using (new FileStream(Path.Combine(source, "locked.mp3"), FileMode.Open, FileAccess.Read, FileShare.None))
+                {
+                    Dialogs.Answering(dialog =>
+                    {
+                        if (dialog is TargetScriptDialog)
+                        {
+                            Reach.Get<TextBox>(dialog, "textBoxLocalPath").Text = export;
+                            ((TargetScriptDialog)dialog).checkBoxCopyFile.Checked = true;
+                        }
+                        if (!(dialog is ProgessProcessBox))
+                            return DialogResult.OK;
+                        state = ((ProgessProcessBox)dialog).labelDescription3.Text;
+                        return state == "..." ? DialogResult.None : ((ProgessProcessBox)dialog).CancelButton.DialogResult;
+                    }, () => Reach.Click(form, "buildScriptToolStripMenuItem_Click"));
+                }
+
+                Assert.Equal("Error", state);
+                Assert.True(File.Exists(Path.Combine(Directory.GetDirectories(export).Single(), FromRoot(source), "new.mp3")));
+                Assert.Single(Reach.Get<ClassProject>(form, "MyProject").ImageHistoric);
+            }
+        }
+
+        [Fact]
         public void OptionsTheDeviceOrLicenceDoNotAllowStayOff()
         {
             using (MainForm form = TheProgram.StartWithProject(null))

@@ -171,6 +171,7 @@ namespace ScriptManager2
         private void CopyFileIntoDestinationPath(string aPath, BackgroundWorker aBGW, DoWorkEventArgs e)
         {
             WorkingProcess = TypeOfProcess.COPY_FILE;
+            int ErrorInCopyProcess = 0;
             if ((MyProject != null) && (Directory.Exists(aPath)))
             {
                 ProgressMaxValue = 0;
@@ -193,12 +194,15 @@ namespace ScriptManager2
                     if (aItem.ActionType == ActionType.COPY)
                     {
                         ProgressEvaluationMode = false;
-                        CopyFileSourceToDest(aItem.ParameterStr1, aPath, aBGW, aItem.GetListOfFilter);
+                        ErrorInCopyProcess += CopyFileSourceToDest(aItem.ParameterStr1, aPath, aBGW, aItem.GetListOfFilter);
 
                     }
                 }
             }
             
+            // A file or folder not copied: the work ends in error, not done
+            if (ErrorInCopyProcess > 0)
+                throw new IOException(TextStrings.StringProgessStateError);
         }
         #endregion CopyFileIntoDestinationPath
         #region CopyFileAtSourcePath
