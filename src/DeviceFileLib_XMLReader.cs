@@ -251,8 +251,8 @@ namespace ScriptManager2
                 {
                     foreach (DataRow lDataRow in lDataTable.Rows)
                     {
-                        bool IsVadeParent = RecursLookForGreatParentType(lDataRow, XMLDictionary_Options);
-                        if(IsVadeParent)
+                        bool IsValidParent = RecursLookForGreatParentType(lDataRow, XMLDictionary_Options);
+                        if(IsValidParent)
                         {
                             foreach (DataColumn lDataColumn in lDataTable.Columns)
                             {

@@ -70,7 +70,7 @@ namespace ScriptManager2
         public EditItemNameBox EditItemNameBox01 = null;
         public ImageDiskDialog ImageDiskDialog01 = null;
         public CreateScriptDialog CreateScriptDialog01 = null;
-        public TargetScriptDialog TargetScriptDilaog01 = null;
+        public TargetScriptDialog TargetScriptDialog01 = null;
         public ProgessProcessBox ProgressDialogBox01 = null;
 
         private ClassProject MyProject = null;
@@ -78,7 +78,7 @@ namespace ScriptManager2
         private int ProgressCounterFiles = 0;
         private long CurrentUsedSpace = 0;
         private bool NewScriptGenerate = false;
-        private ClassUpdateParameters aCopyUpDateParameters;
+        private ClassUpdateParameters CopyUpDateParameters;
         private int ProgressMaxValue;
         private int ProgressActualValue;
         private bool ProgressEvaluationMode;
@@ -327,7 +327,7 @@ namespace ScriptManager2
         public char Quote_Char = (char)34;
         public char Slash_Char = (char)92;
 
-        private ClassInvalidateChar aInvalidateCharTab = new ClassInvalidateChar();
+        private ClassInvalidateChar InvalidateChar = new ClassInvalidateChar();
 
         //  ---------------------------------
         //  Global used variables
@@ -370,7 +370,7 @@ namespace ScriptManager2
             EditItemNameBox01 = new EditItemNameBox();
             ImageDiskDialog01 = new ImageDiskDialog();
             CreateScriptDialog01 = new CreateScriptDialog();
-            TargetScriptDilaog01 = new TargetScriptDialog();
+            TargetScriptDialog01 = new TargetScriptDialog();
             ProgressDialogBox01 = new ProgessProcessBox();
 
             PopulateExplorerTreeView();
@@ -527,7 +527,7 @@ namespace ScriptManager2
             EditItemNameBox01.SetLanguageToUI();
             ImageDiskDialog01.SetLanguageToUI();
             CreateScriptDialog01.SetLanguageToUI();
-            TargetScriptDilaog01.SetLanguageToUI();
+            TargetScriptDialog01.SetLanguageToUI();
             this.Refresh();
         }
 

@@ -205,7 +205,7 @@ namespace ScriptManager2
 		{
 			DirectoryInfo directory = new DirectoryInfo(aDir);
 			if (directory.Exists)
-				return GetPlayerDirectoriesFormDirX(directory, aTreeNode, FirstPass);
+				return GetPlayerDirectoriesFromDirX(directory, aTreeNode, FirstPass);
 			return null;
 		}
 
@@ -222,7 +222,7 @@ namespace ScriptManager2
 			return found;
 		}
 
-		private TreeNode GetPlayerDirectoriesFormDirX(DirectoryInfo aDir, TreeNode nodeToAddTo, bool FirstPass)
+		private TreeNode GetPlayerDirectoriesFromDirX(DirectoryInfo aDir, TreeNode nodeToAddTo, bool FirstPass)
 		{
 			DirectoryInfo[] subDirectories;
 			TreeNode dirNode = DropItemIsExistTreeView1(nodeToAddTo, aDir.Name);
@@ -610,7 +610,7 @@ namespace ScriptManager2
 
 			if (aPath == "")
 				return TypeOfPathValidityError.ERROR_PATH_EMPTY;
-			if (aPath.IndexOfAny(aInvalidateCharTab.InvalidateCharTab) != -1)
+			if (aPath.IndexOfAny(InvalidateChar.InvalidateCharTab) != -1)
 				return TypeOfPathValidityError.ERROR_INVALID_CHAR;
 			if (fullPath.Length > NumMaxOfChar)
 				return TypeOfPathValidityError.ERROR_PATH_TO_LONG;

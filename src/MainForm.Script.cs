@@ -383,27 +383,27 @@ namespace ScriptManager2
             string CutName = ReturnFormattedPath(MyProject.Name,'_');
             if (CutName != "")
                 ExportPath = ExportPath + " - " + CutName;
-            CutName = ReturnFormattedPath(aCopyUpDateParameters.Name,'_');
+            CutName = ReturnFormattedPath(CopyUpDateParameters.Name,'_');
             if (CutName != "")
                 ExportPath = ExportPath + " - " + CutName;
-            if ((aCopyUpDateParameters.UseVersion) && (aCopyUpDateParameters.Version != ""))
-                ExportPath = ExportPath + " - " + aCopyUpDateParameters.Version;
+            if ((CopyUpDateParameters.UseVersion) && (CopyUpDateParameters.Version != ""))
+                ExportPath = ExportPath + " - " + CopyUpDateParameters.Version;
 
             
             ExportPath = ExportPath + " (" + DateTime.Now.ToLongDateString() + " - " +
                                          DateTime.Now.Hour.ToString() + "." + DateTime.Now.Minute.ToString() + "." +
                                          DateTime.Now.Second.ToString() + ")";
-            ExportPath = aCopyUpDateParameters.ExportPath + Slash_Char + ExportPath;
+            ExportPath = CopyUpDateParameters.ExportPath + Slash_Char + ExportPath;
             Directory.CreateDirectory(ExportPath);
-            CreateScriptFile(ExportPath + Slash_Char + Script_Name,aCopyUpDateParameters);
-            if (TargetScriptDilaog01.checkBoxCopyFile.Checked == true)
+            CreateScriptFile(ExportPath + Slash_Char + Script_Name,CopyUpDateParameters);
+            if (TargetScriptDialog01.checkBoxCopyFile.Checked == true)
                 CopyFileIntoDestinationPath(ExportPath, worker, e);
         }
         //---------------------------------------------------------------------
         //ReturnFormattedPath
         private string ReturnFormattedPath(string aPath, char aChar)
         {
-            foreach (char aCharToDel in this.aInvalidateCharTab.InvalidateCharTab)
+            foreach (char aCharToDel in this.InvalidateChar.InvalidateCharTab)
             {
                 aPath = aPath.Replace(aCharToDel, aChar);
             }
@@ -508,10 +508,10 @@ namespace ScriptManager2
             bool areEqual = false;
             if (ProjectA != null && ProjectB != null)
             {
-                String Atring1 = Serialize(ProjectA);
-                String Atring2 = Serialize(ProjectB);
+                String StringA = Serialize(ProjectA);
+                String StringB = Serialize(ProjectB);
 
-                if (Atring1.CompareTo(Atring2) == 0)
+                if (StringA.CompareTo(StringB) == 0)
                 {
                     areEqual = true;
                 }

@@ -687,9 +687,9 @@ namespace ScriptManager2
                 CreateScriptDialog01.AffectFieldFormular(UpdateOptions, aUpDateParameters, LicenseName);
                 if (CreateScriptDialog01.ShowDialog() == DialogResult.OK)
                 {
-                    TargetScriptDilaog01.AffectDefaultState(aUpDateParameters);
+                    TargetScriptDialog01.AffectDefaultState(aUpDateParameters);
 
-                    if (TargetScriptDilaog01.ShowDialog() == DialogResult.OK)
+                    if (TargetScriptDialog01.ShowDialog() == DialogResult.OK)
                     {
                         AffectStateOfInterface();
 
@@ -697,7 +697,7 @@ namespace ScriptManager2
 
                         if (!backgroundWorkerCopyfile.IsBusy)
                         {
-                            aCopyUpDateParameters = aUpDateParameters;
+                            CopyUpDateParameters = aUpDateParameters;
 
                             ProgressDialogBox01.MyProcess = backgroundWorkerCopyfile;
                             ProgressDialogBox01.Text = TextStrings.StringProgessProcess03;
@@ -721,7 +721,7 @@ namespace ScriptManager2
                         }
 
 
-                        if (TargetScriptDilaog01.checkBoxUpdateImage.Checked)
+                        if (TargetScriptDialog01.checkBoxUpdateImage.Checked)
                         {
                             ActualiseImagesHistoric(false, "");
                             

@@ -228,7 +228,7 @@ namespace ScriptManager2
             this.buttonSelectLocalFolder.Size = new System.Drawing.Size(30, 26);
             this.buttonSelectLocalFolder.TabIndex = 2;
             this.buttonSelectLocalFolder.UseVisualStyleBackColor = true;
-            this.buttonSelectLocalFolder.Click += new System.EventHandler(this.buttonOpenScheduler_Click);
+            this.buttonSelectLocalFolder.Click += new System.EventHandler(this.buttonSelectLocalFolder_Click);
             // 
             // labelExportFolder
             // 

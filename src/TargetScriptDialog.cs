@@ -38,7 +38,7 @@ namespace ScriptManager2
 
 
 
-        private void buttonOpenScheduler_Click(object sender, EventArgs e)
+        private void buttonSelectLocalFolder_Click(object sender, EventArgs e)
         {
             if (folderBrowserDialog1.ShowDialog(this) == DialogResult.OK)
             {

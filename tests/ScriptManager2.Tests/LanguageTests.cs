@@ -22,7 +22,7 @@ namespace ScriptManager2.Tests
                 {
                     Reach.Click(form, "systemToolStripMenuItem_Click", Reach.Get<ToolStripMenuItem>(form, "frenchToolStripMenuItem"));
                     Assert.Equal(new[] { "&Fichier", "L&ecteur", "Explorateur local", "Destination de l'export" },
-                        new[] { Text(form, "fileToolStripMenuItem1"), Text(form, "playerToolStripMenuItem"), Reach.Get<Label>(form, "TitleLocalZone").Text, form.TargetScriptDilaog01.Text });
+                        new[] { Text(form, "fileToolStripMenuItem1"), Text(form, "playerToolStripMenuItem"), Reach.Get<Label>(form, "TitleLocalZone").Text, form.TargetScriptDialog01.Text });
 
                     Reach.Click(form, "systemToolStripMenuItem_Click", Reach.Get<ToolStripMenuItem>(form, "germanToolStripMenuItem"));
                     Assert.Equal("&Datei", Text(form, "fileToolStripMenuItem1"));
