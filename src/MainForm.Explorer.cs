@@ -14,7 +14,7 @@ namespace ScriptManager2
         {
             using (StreamWriter writer = File.CreateText(ConfigFileName))
             {
-                writer.WriteLine(ConfigFileMarker + "1.00");
+                writer.WriteLine(ConfigFileMarker + FileConfigVersion);
                 writer.WriteLine(ConfigFileIdentify);
                 writer.WriteLine(Assembly.GetExecutingAssembly().GetName().Version.ToString());
                 writer.WriteLine("************");
@@ -28,7 +28,7 @@ namespace ScriptManager2
                 writer.WriteLine("************");
                 writer.WriteLine("List Of Last Project File Opened");
                 writer.WriteLine("************");
-                for (int i = 5; i > 0; i--)
+                for (int i = LastProjectFilesListMax; i > 0; i--)
                 {
                     if (i <= LastProjectFilesList.Count)
                     {
@@ -49,7 +49,7 @@ namespace ScriptManager2
                 using (StreamReader reader = File.OpenText(ConfigFileName))
                 {
                     ReadStr = reader.ReadLine();
-                    if (ReadStr.IndexOf(ConfigFileMarker) != -1 && ReadStr.IndexOf("1.00") != -1)
+                    if (ReadStr.IndexOf(ConfigFileMarker) != -1 && ReadStr.IndexOf(FileConfigVersion) != -1)
                     {
                         for (int i = 0; i < 6; i++) { ReadStr = reader.ReadLine(); }
                         UISelectedLanguage = (UILanguages)Convert.ToInt32(ReadStr);
@@ -61,7 +61,7 @@ namespace ScriptManager2
                         if (reader.EndOfStream == false)
                         {
                             for (int i = 0; i < 3; i++) { ReadStr = reader.ReadLine(); }
-                            for (int i = 1; i <= 5; i++)
+                            for (int i = 1; i <= LastProjectFilesListMax; i++)
                             {
                                 ReadStr = reader.ReadLine();
                                 if (ReadStr != "")
@@ -148,7 +148,7 @@ namespace ScriptManager2
             LocalListView.Items.Clear();
             ListViewItem item = null;
             string MediaKind = TextStrings.StringExplorerTool08;
-            item = new ListViewItem(StrParentFolder, 0);
+            item = new ListViewItem(StrParentFolder, (int)TypeImageIndexRef_Parents.DIRECTORY);
             ListViewItem.ListViewSubItem[] subItems;
             subItems = new ListViewItem.ListViewSubItem[] { new ListViewItem.ListViewSubItem(item, ""),
                                 new ListViewItem.ListViewSubItem(item, ""),
@@ -157,7 +157,7 @@ namespace ScriptManager2
             LocalListView.Items.Add(item);
             foreach (DirectoryInfo subDir in aDirInfo.GetDirectories())
             {
-                item = new ListViewItem(subDir.Name, 0);
+                item = new ListViewItem(subDir.Name, (int)TypeImageIndexRef_Parents.DIRECTORY);
                 subItems = new ListViewItem.ListViewSubItem[]
                 { new ListViewItem.ListViewSubItem(item, StrNoInfo), 
                   new ListViewItem.ListViewSubItem(item, TextStrings.StringExplorerTool07), 
@@ -185,7 +185,7 @@ namespace ScriptManager2
         }
         private void AddNewFileToExplorerList(FileInfo afile)
         {
-            ListViewItem item = new ListViewItem(afile.Name, 1);
+            ListViewItem item = new ListViewItem(afile.Name, (int)TypeImageIndexRef_Files.UNKNOWN);
             string MediaKind = TextStrings.StringExplorerTool08;
             foreach (ClassFileFilter af in GlobalListMediaFile)
             {
@@ -290,7 +290,7 @@ namespace ScriptManager2
             string DriveKindStr = TextStrings.StringExplorerTool06;
             foreach (DriveInfo drive in DrivesArray)
             {
-                item = new ListViewItem(drive.Name[0] + ":", 2);
+                item = new ListViewItem(drive.Name[0] + ":", (int)TypeImageIndexRef_Parents.DRIVE_UNKN);
                 item.Tag = drive.Name;
                 if (drive.IsReady == true)
                 {
@@ -306,19 +306,19 @@ namespace ScriptManager2
                 switch (drive.DriveType)
                 {
                     case DriveType.CDRom:
-                        item.ImageIndex = 4;
+                        item.ImageIndex = (int)TypeImageIndexRef_Parents.DRIVE_OPT;
                         DriveKindStr = TextStrings.StringExplorerTool05;
                         break;
                     case DriveType.Fixed:
-                        item.ImageIndex = 3;
+                        item.ImageIndex = (int)TypeImageIndexRef_Parents.DRIVE_HDD;
                         DriveKindStr = TextStrings.StringExplorerTool02;
                         break;
                     case DriveType.Network:
-                        item.ImageIndex = 5;
+                        item.ImageIndex = (int)TypeImageIndexRef_Parents.DRIVE_NET;
                         DriveKindStr = TextStrings.StringExplorerTool04;
                         break;
                     case DriveType.Removable:
-                        item.ImageIndex = 6;
+                        item.ImageIndex = (int)TypeImageIndexRef_Parents.DRIVE_REMOVE;
                         DriveKindStr = TextStrings.StringExplorerTool03;
                         break;
                 }
@@ -449,10 +449,10 @@ namespace ScriptManager2
                 if (aNode == null) { AppendFolder = true; }
                 if (AppendFolder == true)
                 {
-                    aNode = new TreeNode(subDir.Name, 0, 0);
+                    aNode = new TreeNode(subDir.Name, (int)TypeImageIndexRef_Parents.DIRECTORY, (int)TypeImageIndexRef_Parents.DIRECTORY);
                     aNode.Tag = new ClassMyDirectoryInfo(subDir);
-                    aNode.ImageIndex = 0;
-                    aNode.SelectedImageIndex = 0;
+                    aNode.ImageIndex = (int)TypeImageIndexRef_Parents.DIRECTORY;
+                    aNode.SelectedImageIndex = (int)TypeImageIndexRef_Parents.DIRECTORY;
                 }
                 else
                 {
@@ -537,10 +537,10 @@ namespace ScriptManager2
             }
             if (AppendFile == true)
             {
-                aNode = new TreeNode(afile.Name, 1, 1);
+                aNode = new TreeNode(afile.Name, (int)TypeImageIndexRef_Files.UNKNOWN, (int)TypeImageIndexRef_Files.UNKNOWN);
                 aNode.Tag = new ClassMyFileInfo(afile);
-                aNode.ImageIndex = 1;
-                aNode.SelectedImageIndex = 1;
+                aNode.ImageIndex = (int)TypeImageIndexRef_Files.UNKNOWN;
+                aNode.SelectedImageIndex = (int)TypeImageIndexRef_Files.UNKNOWN;
                 foreach (ClassFileFilter af in GlobalListMediaFile)
                 {
                     if (String.Compare(afile.Extension, "." + af.Extension, true) == 0)
@@ -584,12 +584,12 @@ namespace ScriptManager2
         private void FullCreateANewProject()
         {
             // Create a new project
-            SelectDeviceBox dlg = new SelectDeviceBox(DeviceLibFileMarker, "1.00");
+            SelectDeviceBox dlg = new SelectDeviceBox(DeviceLibFileMarker, DeviceLibFileVersion);
             if (dlg.ShowDialog(this) == System.Windows.Forms.DialogResult.OK)
             {
                 if (OpenXMLDeviceLib(dlg.SelectedPath) == OpenFileError.NO_ERROR)
                 {
-                    long TheDiskImageSize = -1;
+                    long TheDiskImageSize = UnknownSize;
                     CreateANewProject(DeviceRef + DeviceRev + DeviceName);
                     AddHisto(MyProject);
                     ShowPropertiesBox();
@@ -616,16 +616,16 @@ namespace ScriptManager2
                 DataReader.LoadXMLFileHeaderData(LibDataTables, ref FileMarker, ref Version);
                 if (FileMarker == DeviceLibFileMarker)
                 {
-                    if (Version == "1.00")
+                    if (Version == DeviceLibFileVersion)
                     {
                         DataReader.LoadXMLDeviceHeaderData(LibDataTables, ref DeviceRef, ref DeviceRev, ref DeviceName);
-                        for (int i = DeviceRef.Length + 1; i <= 8; i++)
+                        for (int i = DeviceRef.Length + 1; i <= DeviceRefLenght; i++)
                         {
-                            DeviceRef = DeviceRef + "-";
+                            DeviceRef = DeviceRef + Str_Filling_char;
                         }
-                        for (int i = DeviceRev.Length + 1; i <= 8; i++)
+                        for (int i = DeviceRev.Length + 1; i <= DeviceRevLenght; i++)
                         {
-                            DeviceRev = DeviceRev + "-";
+                            DeviceRev = DeviceRev + Str_Filling_char;
                         }
                         UpdateOptions.Clear();
                         DataReader.LoadXMLOptions(LibDataTables, ref UpdateOptions);
@@ -831,7 +831,7 @@ namespace ScriptManager2
             TreeNode tmpRootNode = null;
             if (MyProject != null)
             {
-                tmpRootNode = new TreeNode("...", 0, 0);
+                tmpRootNode = new TreeNode("...", (int)TypeImageIndexRef_Parents.DIRECTORY, (int)TypeImageIndexRef_Parents.DIRECTORY);
                 foreach (TreeNode aTreeNode in SourceTreeNodeCollection)
                 {
                     tmpTreeNode = new TreeNode(aTreeNode.Text, aTreeNode.ImageIndex, aTreeNode.SelectedImageIndex);

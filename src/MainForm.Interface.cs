@@ -50,7 +50,7 @@ namespace ScriptManager2
         public const string ProjectFileIdentify = "Scripte Manager 2.0 - Project File";
         public const string FileProjectVersion = "1.00";
 
-        public const long UnkownSize = -1;
+        public const long UnknownSize = -1;
         public const string license_extension = ".cpl";
 
         ///<summary>
@@ -399,19 +399,19 @@ namespace ScriptManager2
             switch (UISelectedLanguage)
             {
                 case MainForm.UILanguages.ENGLISH:
-                    System.Threading.Thread.CurrentThread.CurrentUICulture = new CultureInfo(9);
+                    System.Threading.Thread.CurrentThread.CurrentUICulture = new CultureInfo((int)CultureInfoRef.ENGLISH);
                     break;
                 case MainForm.UILanguages.FRENCH:
-                    System.Threading.Thread.CurrentThread.CurrentUICulture = new CultureInfo(12);
+                    System.Threading.Thread.CurrentThread.CurrentUICulture = new CultureInfo((int)CultureInfoRef.FRENCH);
                     break;
                 case MainForm.UILanguages.GERMAN:
-                    System.Threading.Thread.CurrentThread.CurrentUICulture = new CultureInfo(7);
+                    System.Threading.Thread.CurrentThread.CurrentUICulture = new CultureInfo((int)CultureInfoRef.DEUTCH);
                     break;
                 case MainForm.UILanguages.ITALIAN:
-                    System.Threading.Thread.CurrentThread.CurrentUICulture = new CultureInfo(16);
+                    System.Threading.Thread.CurrentThread.CurrentUICulture = new CultureInfo((int)CultureInfoRef.ITALIAN);
                     break;
                 case MainForm.UILanguages.SPANISH:
-                    System.Threading.Thread.CurrentThread.CurrentUICulture = new CultureInfo(10);
+                    System.Threading.Thread.CurrentThread.CurrentUICulture = new CultureInfo((int)CultureInfoRef.SPANISH);
                     break;
                 default:
                     System.Threading.Thread.CurrentThread.CurrentUICulture = new CultureInfo(CultureInfo.CurrentCulture.Name);

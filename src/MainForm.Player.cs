@@ -140,7 +140,7 @@ namespace ScriptManager2
 
 					if (PlayerTreeView.SelectedNode != null)
 					{
-						if (PlayerTreeView.SelectedNode.ImageIndex != 0)
+						if (PlayerTreeView.SelectedNode.ImageIndex != (int)TypeImageIndexRef_Parents.DIRECTORY)
 							PlayerTreeView.SelectedNode = PlayerTreeView.SelectedNode.Parent;
 
 						targetPath = PlayerTreeView.SelectedNode != null ? PlayerTreeView.SelectedNode.FullPath : "";
@@ -151,7 +151,7 @@ namespace ScriptManager2
 						bool firstPass = targetPath == "";
 						TreeNode addedNode = null;
 
-						if (selectedItem.ImageIndex != 0)
+						if (selectedItem.ImageIndex != (int)TypeImageIndexRef_Parents.DIRECTORY)
 						{
 							if (ActiveListMediaFile.Count == 0)
 							{
@@ -174,7 +174,7 @@ namespace ScriptManager2
 						string historyTarget = "";
 						if (addedNode != null)
 						{
-							if (selectedItem.ImageIndex != 0)
+							if (selectedItem.ImageIndex != (int)TypeImageIndexRef_Parents.DIRECTORY)
 								historyTarget = addedNode.Parent != null ? addedNode.Parent.FullPath : "";
 							else
 								historyTarget = addedNode.FullPath;
@@ -230,10 +230,10 @@ namespace ScriptManager2
 
 			if (isNew)
 			{
-				dirNode = new TreeNode(aDir.Name, 0, 0);
+				dirNode = new TreeNode(aDir.Name, (int)TypeImageIndexRef_Parents.DIRECTORY, (int)TypeImageIndexRef_Parents.DIRECTORY);
 				dirNode.Tag = new ClassMyDirectoryInfo(aDir);
-				dirNode.ImageIndex = 0;
-				dirNode.SelectedImageIndex = 0;
+				dirNode.ImageIndex = (int)TypeImageIndexRef_Parents.DIRECTORY;
+				dirNode.SelectedImageIndex = (int)TypeImageIndexRef_Parents.DIRECTORY;
 			}
 			else
 			{
@@ -272,10 +272,10 @@ namespace ScriptManager2
 				TreeNode fileNode = DropItemIsExistTreeView1(nodeToAddTo, afile.Name);
 				if (fileNode == null)
 				{
-					fileNode = new TreeNode(afile.Name, 1, 1);
+					fileNode = new TreeNode(afile.Name, (int)TypeImageIndexRef_Files.UNKNOWN, (int)TypeImageIndexRef_Files.UNKNOWN);
 					fileNode.Tag = new ClassMyFileInfo(afile);
-					fileNode.ImageIndex = 1;
-					fileNode.SelectedImageIndex = 1;
+					fileNode.ImageIndex = (int)TypeImageIndexRef_Files.UNKNOWN;
+					fileNode.SelectedImageIndex = (int)TypeImageIndexRef_Files.UNKNOWN;
 
 					foreach (ClassFileFilter filter in GlobalListMediaFile)
 					{
@@ -471,7 +471,7 @@ namespace ScriptManager2
 			if (PlayerTreeView.SelectedNode != null)
 			{
 				parentNode = PlayerTreeView.SelectedNode;
-				if (parentNode.ImageIndex != 0)
+				if (parentNode.ImageIndex != (int)TypeImageIndexRef_Parents.DIRECTORY)
 					parentNode = parentNode.Parent;
 			}
 
@@ -498,8 +498,8 @@ namespace ScriptManager2
 				{
 					TreeNode newNode = siblings.Add(newName);
 					newNode.Tag = null;
-					newNode.ImageIndex = 0;
-					newNode.SelectedImageIndex = 0;
+					newNode.ImageIndex = (int)TypeImageIndexRef_Parents.DIRECTORY;
+					newNode.SelectedImageIndex = (int)TypeImageIndexRef_Parents.DIRECTORY;
 					AddHisto(ActionType.CREATEDIR, SetOneSlash(parentPath), newName, "");
 					BuildHistoListing();
 					AffectStateOfInterface();
@@ -652,7 +652,7 @@ namespace ScriptManager2
 		private void CreateDiskImage(ref long aDiskSize)
 		{
 			string rootPath = "";
-			aDiskSize = -1L;
+			aDiskSize = UnknownSize;
 			ImageDiskDialog01.ListDrive();
 			ImageDiskDialog01.radioButton1.Checked = true;
 
@@ -676,7 +676,7 @@ namespace ScriptManager2
 
 		private void GetDriveSizeInfos(string aDriveRoot, ref long aDiskSize)
 		{
-			aDiskSize = -1L;
+			aDiskSize = UnknownSize;
 			foreach (DriveInfo drive in DriveInfo.GetDrives())
 			{
 				if (drive.Name == aDriveRoot && drive.IsReady)

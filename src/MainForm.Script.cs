@@ -562,9 +562,9 @@ namespace ScriptManager2
             if (LastProjectFilesList.Count > 0)
             {
                 LastProjectFilesList.Remove(aProjectFilePath);
-                if (LastProjectFilesList.Count >= 5)
+                if (LastProjectFilesList.Count >= LastProjectFilesListMax)
                 {
-                    LastProjectFilesList.RemoveAt(4);
+                    LastProjectFilesList.RemoveAt(LastProjectFilesListMax - 1);
                 }
             }
             LastProjectFilesList.Insert(0, aProjectFilePath);

@@ -87,7 +87,7 @@ namespace ScriptManager2
                 using (StreamWriter streamWriter = File.CreateText(NameOfProjectFile))
                 {
                     // Create Header
-                    streamWriter.WriteLine("SMP21.00");
+                    streamWriter.WriteLine(ProjectFileMarker + FileProjectVersion);
                     streamWriter.WriteLine("************");
                     streamWriter.WriteLine("File Description");
                     streamWriter.WriteLine("************");
@@ -217,16 +217,16 @@ namespace ScriptManager2
         {
             bool Result = false;
 
-            if (aDeviceStr.Length >= 16)
+            if (aDeviceStr.Length >= DeviceRefLenght + DeviceRevLenght)
             {
                 string TmpStr;
 
                 TmpStr = aDeviceStr;
 
-                DeviceRef = TmpStr.Remove(8);
-                DeviceRev = TmpStr.Substring(8, 8);
+                DeviceRef = TmpStr.Remove(DeviceRefLenght);
+                DeviceRev = TmpStr.Substring(DeviceRefLenght, DeviceRevLenght);
 
-                SelectDeviceBox SDB01 = new SelectDeviceBox(MainForm.DeviceLibFileMarker, "1.00");
+                SelectDeviceBox SDB01 = new SelectDeviceBox(MainForm.DeviceLibFileMarker, MainForm.DeviceLibFileVersion);
 
                 foreach (object anObject in SDB01.comboBoxDevices.Items)
                 {
@@ -260,7 +260,7 @@ namespace ScriptManager2
                     stringLine = streamReader.ReadLine();
                     if (stringLine.IndexOf(MainForm.ProjectFileMarker) != -1)
                     {
-                        if (stringLine.IndexOf("1.00") != -1)
+                        if (stringLine.IndexOf(MainForm.FileProjectVersion) != -1)
                         {
                             // header
                             stringLine = streamReader.ReadLine();
@@ -449,16 +449,16 @@ namespace ScriptManager2
 
         private void AffectImageIndex(TreeNode aTreeNode)
         {
-            aTreeNode.ImageIndex = aTreeNode.SelectedImageIndex = 0;
+            aTreeNode.ImageIndex = aTreeNode.SelectedImageIndex = (int)TypeImageIndexRef_Parents.DIRECTORY;
 
             if (aTreeNode.Tag is ClassMyDirectoryInfo)
             {
-                aTreeNode.ImageIndex = aTreeNode.SelectedImageIndex = 0;
+                aTreeNode.ImageIndex = aTreeNode.SelectedImageIndex = (int)TypeImageIndexRef_Parents.DIRECTORY;
             }
 
             if (aTreeNode.Tag is ClassMyFileInfo)
             {
-                aTreeNode.ImageIndex = aTreeNode.SelectedImageIndex = 1;
+                aTreeNode.ImageIndex = aTreeNode.SelectedImageIndex = (int)TypeImageIndexRef_Files.UNKNOWN;
 
                 if (aTreeNode.Text.Length >= 4)
                 {
@@ -652,7 +652,7 @@ namespace ScriptManager2
                     {
                         CurrentUsedSpace = GetPlayerSize(ref FileCount, ref DirCount);
 
-                        if (MyProject.TotalDiskSize != -1)
+                        if (MyProject.TotalDiskSize != UnknownSize)
                         {
                             DetailedInformations1 =
                                 "+ " + TextStrings.StringPlayerExplorerTool12 + " " + ConvertSizeToString(MyProject.TotalDiskSize) + '\r' + '\r' +
