@@ -1003,7 +1003,7 @@ namespace ScriptManager2
 			if (UpDateOptions.NameLenght > 0)
 			{
 				this.tableLayoutPanelUPDATENAME.Enabled = true;
-				this.textBoxUPDDATEName.MaxLength = (int)UpDateOptions.NameLenght;
+				this.textBoxUPDDATEName.MaxLength = UpDateOptions.NameLenght;
 			}
 			if (UpDateOptions.DateLenght > 0)
 			{
@@ -1019,9 +1019,9 @@ namespace ScriptManager2
 				this.panelProtection.Visible = true;
 				this.tableLayoutPanelPLAYERID.Enabled = true;
 				this.tableLayoutPanelPLAYERID.Visible = true;
-				this.numericUpDownPlayerID.Minimum = (Decimal)UpDateOptions.IDMin;
-				this.numericUpDownPlayerID.Maximum = (Decimal)UpDateOptions.IDMax;
-				this.numericUpDownPlayerID.Value = (Decimal)UpDateOptions.IDMin;
+				this.numericUpDownPlayerID.Minimum = UpDateOptions.IDMin;
+				this.numericUpDownPlayerID.Maximum = UpDateOptions.IDMax;
+				this.numericUpDownPlayerID.Value = UpDateOptions.IDMin;
 			}
 			if (UpDateOptions.EndDate == true)
 			{

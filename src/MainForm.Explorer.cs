@@ -147,7 +147,6 @@ namespace ScriptManager2
         {
             LocalListView.Items.Clear();
             ListViewItem item = null;
-            string MediaKind = TextStrings.StringExplorerTool08;
             item = new ListViewItem(StrParentFolder, (int)TypeImageIndexRef_Parents.DIRECTORY);
             ListViewItem.ListViewSubItem[] subItems;
             subItems = new ListViewItem.ListViewSubItem[] { new ListViewItem.ListViewSubItem(item, ""),
@@ -440,8 +439,6 @@ namespace ScriptManager2
         {
             TreeNode aNode;
             DirectoryInfo[] subSubDirs;
-            int i = 0;
-            subDirs.GetLength(0);
             foreach (DirectoryInfo subDir in subDirs)
             {
                 aNode = DropItemIsExistTreeView1(nodeToAddTo, subDir.Name);
@@ -483,7 +480,6 @@ namespace ScriptManager2
                     }
                 }
                 SetPlayerFiles(aNode, false, subDir);
-                i++;
                 ProgressCounterDirs++;
                 SetTreeViewDialogStatus(TypeTreeViewProgressStatus.PROGRESS_INFO,
                         TextStrings.StringMSGProcess01,
@@ -500,14 +496,10 @@ namespace ScriptManager2
         }
         private void SetPlayerFiles(TreeNode nodeToAddTo, bool FirstPass, DirectoryInfo aParentDirInfo)
         {
-            DirectoryInfo DirInfo = aParentDirInfo;
             try
             {
-                int FilesCount = 0;
-                int NumberOfFiles = DirInfo.GetFiles().GetLength(0);
-                foreach (FileInfo file in DirInfo.GetFiles())
+                foreach (FileInfo file in aParentDirInfo.GetFiles())
                 {
-                    FilesCount++;
                     if (ActiveListMediaFile.Count == 0)
                     {
                         SetPlayerFilesSubProcess(file, nodeToAddTo, FirstPass);
@@ -659,7 +651,6 @@ namespace ScriptManager2
         {
             LocalFilterSelector.DropDownItems.Clear();
             filesFiltersToolStripMenuItem.DropDownItems.Clear();
-            int index = 0;
             foreach (ClassFileFilter af in GlobalListMediaFile)
             {
                 LocalFilterSelector.DropDownItems.Add(new ToolStripMenuItem(af.FullName));
@@ -673,8 +664,6 @@ namespace ScriptManager2
                 ts2.Click += new EventHandler(FilterToolStripMenuItem_Click);
                 ts2.Checked = true;
                 ts2.Tag = af;
-
-                index++;
             }
             SetActiveListMediaFile();
             AffectTitleOfFilterList();

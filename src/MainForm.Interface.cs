@@ -324,8 +324,8 @@ namespace ScriptManager2
         public string System_Path = "\\SYSTEM";
         public string Script_Name = "script.txt";
         public string Script_Path = "SCRIPT";
-        public char Quote_Char = (char)34;
-        public char Slash_Char = (char)92;
+        public char Quote_Char = '"';
+        public char Slash_Char = '\\';
 
         private ClassInvalidateChar InvalidateChar = new ClassInvalidateChar();
 

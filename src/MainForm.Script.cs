@@ -151,15 +151,7 @@ namespace ScriptManager2
                 aList.Add(MyProject.Comments);
 
 
-                String[] aStrTab = new String[aList.Count];
-
-                int k = 0;
-                foreach (string aStr in aList)
-                {
-                    aStrTab[k] = aStr;
-                    k++;
-                }
-                File.WriteAllLines(aFileName, aStrTab, System.Text.Encoding.Default);
+                File.WriteAllLines(aFileName, aList.ToArray(), System.Text.Encoding.Default);
             }
         }
 
@@ -356,9 +348,7 @@ namespace ScriptManager2
         //SetOneSlash
         private string SetOneSlash(string aStr)
         {
-            string bStr = "";
-            bStr = aStr;
-            bStr = DeleteAllFirstSlash(bStr);
+            string bStr = DeleteAllFirstSlash(aStr);
             if (bStr.Length == 0)
                 bStr = "\\";
             else if (bStr[0] != Slash_Char)
@@ -370,9 +360,7 @@ namespace ScriptManager2
         //DeleteAllFirstSlash
         private string DeleteAllFirstSlash(string aStr)
         {
-            string bStr = "";
-            bStr = aStr.TrimStart(Slash_Char);
-            return bStr;
+            return aStr.TrimStart(Slash_Char);
         }
         #endregion String management
         #region  BackgroundWorker

@@ -219,12 +219,8 @@ namespace ScriptManager2
 
             if (aDeviceStr.Length >= DeviceRefLenght + DeviceRevLenght)
             {
-                string TmpStr;
-
-                TmpStr = aDeviceStr;
-
-                DeviceRef = TmpStr.Remove(DeviceRefLenght);
-                DeviceRev = TmpStr.Substring(DeviceRefLenght, DeviceRevLenght);
+                DeviceRef = aDeviceStr.Remove(DeviceRefLenght);
+                DeviceRev = aDeviceStr.Substring(DeviceRefLenght, DeviceRevLenght);
 
                 SelectDeviceBox SDB01 = new SelectDeviceBox(MainForm.DeviceLibFileMarker, MainForm.DeviceLibFileVersion);
 
