@@ -947,7 +947,8 @@ namespace ScriptManager2
 				}
 				if ((UpDateOptions.PN == true) && (LicenseName != ""))
 				{					
-					this.tableLayoutPanelUSELICENCE.Enabled = this.tableLayoutPanelLICENCE.Enabled = this.tableLayoutPanelUSERDATA.Enabled = checkBoxCP.Checked;
+					this.tableLayoutPanelUSELICENCE.Enabled = checkBoxCP.Checked;
+					this.tableLayoutPanelLICENCE.Enabled = this.tableLayoutPanelUSERDATA.Enabled = checkBoxCP.Checked && checkBoxUSELICENCE.Checked;
 				}
 			}
 		}

@@ -286,9 +286,9 @@ namespace ScriptManager2
             ListViewItem item = null;
             ListViewItem.ListViewSubItem[] subItems;
             DriveInfo[] DrivesArray = DriveInfo.GetDrives();
-            string DriveKindStr = TextStrings.StringExplorerTool06;
             foreach (DriveInfo drive in DrivesArray)
             {
+                string DriveKindStr = TextStrings.StringExplorerTool06;
                 item = new ListViewItem(drive.Name[0] + ":", (int)TypeImageIndexRef_Parents.DRIVE_UNKN);
                 item.Tag = drive.Name;
                 if (drive.IsReady == true)
@@ -379,6 +379,7 @@ namespace ScriptManager2
                     TextStrings.StringMSGProcess08,
                     ProgressCounterDirs,
                     true, 0);
+                ProgressCounterDirs = 0; ProgressCounterFiles = 0;
                 GetPlayerDirectories(USBDirInfos.GetDirectories(), rootNode, true, USBDirInfos);
                 SetTreeViewDialogStatus(TypeTreeViewProgressStatus.STOP,
                     TextStrings.StringMSGProcess01,

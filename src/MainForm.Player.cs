@@ -180,10 +180,9 @@ namespace ScriptManager2
 								historyTarget = addedNode.FullPath;
 						}
 
-						AddHisto(ActionType.COPY, sourcePath, SetOneSlash(historyTarget), "");
-
 						if (addedNode != null)
 						{
+							AddHisto(ActionType.COPY, sourcePath, SetOneSlash(historyTarget), "");
 							lastAddedNode = addedNode;
 							ActionsHistoric[ActionsHistoricIndex].UpdateSize = RecursGetPlayerSize(addedNode, ref dirCounter, ref fileCounter);
 						}

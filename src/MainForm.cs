@@ -804,6 +804,7 @@ namespace ScriptManager2
                     ScriptInfoBox SIB01 = new ScriptInfoBox();
                     SIB01.AffectFieldFormular(MyProject.ImageHistoric[ProjectImageHistoricIndex].Parameters, UpdateOptions, LicenseName);
                     SIB01.ShowDialog();
+                    SIB01.Dispose();
                 }
             }
         }

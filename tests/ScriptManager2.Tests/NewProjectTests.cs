@@ -19,6 +19,7 @@ namespace ScriptManager2.Tests
                 Assert.Equal(new[] { "Music", "readme.txt", "other.bin" }, tree.Nodes.Cast<TreeNode>().Select(n => n.Text));
                 Assert.Equal(new[] { "Album", "song.mp3" }, tree.Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Text));
                 Assert.Equal(100, ((ClassMyFileInfo)tree.Nodes[0].Nodes[1].Tag).Length);
+                Assert.Equal(new[] { 2, 4 }, new[] { Reach.Get<int>(form, "ProgressCounterDirs"), Reach.Get<int>(form, "ProgressCounterFiles") });
                 ClassProject project = Reach.Get<ClassProject>(form, "MyProject");
                 Assert.Equal("Demo", project.Name);
                 Assert.Equal("MP2000--1.0-----Media Player 2000", project.Device);

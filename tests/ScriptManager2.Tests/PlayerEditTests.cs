@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -52,12 +53,18 @@ namespace ScriptManager2.Tests
         [Fact]
         public void AddToPlayerCopiesTheFilteredFilesAndRecordsACopy()
         {
-            string source = Folders.Make("Album\\a.mp3", "Album\\skip.bin", "Album\\Sub\\b.mp3", "new.mp3");
+            string source = Folders.Make("Album\\a.mp3", "Album\\skip.bin", "Album\\Sub\\b.mp3", "new.mp3", "Gone\\");
             using (MainForm form = TheProgram.StartWithProject(Folders.Make("Music\\")))
             {
                 TheProgram.AddToPlayer(form, source, "Album");
                 Select(form, "Music");
                 TheProgram.AddToPlayer(form, source, "new.mp3");
+                // A listed folder gone before its copy: nothing added, nothing recorded
+                ListView local = Reach.Get<ListView>(form, "LocalListView");
+                local.SelectedItems.Clear();
+                local.Items.Cast<ListViewItem>().Single(i => i.Text == "Gone").Selected = true;
+                Directory.Delete(Path.Combine(source, "Gone"));
+                Reach.Click(form, "addToPlayerToolStripMenuItem_Click");
 
                 Assert.Equal("Music(new.mp3),Album(Sub(b.mp3),a.mp3)", Tree(form));
                 ClassHistoricItem folderCopy = History(form)[1];

@@ -108,12 +108,15 @@ namespace ScriptManager2.Tests
                 Assert.Equal(ActionType.START, Reach.Get<List<ClassHistoricItem>>(form, "ActionsHistoric").Single().ActionType);
 
                 string[] info = null;
+                Form infoBox = null;
                 Dialogs.Answering(dialog =>
                 {
+                    infoBox = dialog;
                     info = new[] { Reach.Get<TextBox>(dialog, "textBoxUPDATEVERSION").Text, Reach.Get<TextBox>(dialog, "textBoxEXPORTFOLDER").Text };
                     return DialogResult.OK;
                 }, () => Reach.Click(form, "toolStripButtonInfoBase_Click"));
                 Assert.Equal(new[] { "V01.00", export }, info);
+                Assert.True(infoBox.IsDisposed);
             }
         }
 
